@@ -15,6 +15,7 @@
         <!-- End of Proxy Server Tab -->
         
         <!-- Beginning of Self Destruct Messages Tab -->
+      <telerik:RadPageView id="SelfDestructPageView" runat="server">
         <div style="padding: 10px;">
             <br />
             Please specify settings below as appropriate for the Self Destruct Message Site.

@@ -1,0 +1,36 @@
+#!/usr/bin/env bash
+# Serves the site in src/ (build it first with `dotnet build`) with Debian's mono-fastcgi-server4
+# behind nginx on 127.0.0.1, and runs until stopped.
+# Usage: ./start.sh [PORT]   (PORT defaults to 8080)
+set -eu
+port=${1:-8080}
+site=$(cd "$(dirname "$0")/src" && pwd)
+run=$(mktemp -d)
+trap 'exit 0' INT TERM
+trap 'kill $(jobs -p) 2>/dev/null; rm -rf "$run"' EXIT
+cat >"$run/nginx.conf" <<CONF
+user $(id -un);
+pid $run/nginx.pid;
+error_log $run/error.log;
+daemon off;
+events {}
+http {
+    access_log off;
+    client_body_temp_path $run/body;
+    fastcgi_temp_path $run/fastcgi;
+    server {
+        listen 127.0.0.1:$port;
+        root $site;
+        location / {
+            include /etc/nginx/fastcgi_params;
+            fastcgi_param PATH_INFO "";
+            fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
+            fastcgi_pass unix:$run/mono.sock;
+        }
+    }
+}
+CONF
+fastcgi-mono-server4 /applications=/:"$site" /socket=unix:"$run/mono.sock" >"$run/mono.log" 2>&1 &
+nginx -c "$run/nginx.conf" -p "$run" &
+echo "http://127.0.0.1:$port/Admin/SystemSettings/Default.aspx"
+wait

@@ -1,0 +1,47 @@
+// Stand-in for Telerik's RadComboBox (Telerik.Web.UI is not served by any package registry):
+// it renders its items as a select list named by its UniqueID.
+using System.Collections.Generic;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+
+namespace Telerik.Web.UI
+{
+    public class RadComboBox : WebControl
+    {
+        private readonly RadComboBoxItemCollection items = new RadComboBoxItemCollection();
+
+        public RadComboBox() : base(HtmlTextWriterTag.Select) { }
+
+        public string Skin { get; set; }
+        public Unit MaxHeight { get; set; }
+        public bool AutoPostBack { get; set; }
+        public RadComboBoxItemCollection Items { get { return items; } }
+
+        protected override void AddAttributesToRender(HtmlTextWriter writer)
+        {
+            writer.AddAttribute(HtmlTextWriterAttribute.Name, UniqueID);
+            base.AddAttributesToRender(writer);
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            foreach (RadComboBoxItem item in items)
+            {
+                writer.WriteBeginTag("option");
+                writer.WriteAttribute("value", item.Value, true);
+                writer.Write(HtmlTextWriter.TagRightChar);
+                writer.WriteEncodedText(item.Text);
+                writer.WriteEndTag("option");
+            }
+        }
+    }
+
+    public class RadComboBoxItem : Control
+    {
+        public string Text { get; set; }
+        public string Value { get; set; }
+        public string ImageUrl { get; set; }
+    }
+
+    public class RadComboBoxItemCollection : List<RadComboBoxItem> { }
+}
