@@ -2258,6 +2258,7 @@ namespace ASP {
             this.SyslogFormatButton = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "SyslogFormatButton";
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.SyslogFormatButton_Click);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
             return @__ctrl;
         }
@@ -2391,6 +2392,7 @@ namespace ASP {
             this.VisibilityButton = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "VisibilityButton";
+            @__ctrl.Click += new System.Web.UI.ImageClickEventHandler(this.VisibilityButton_Click);
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, false });
             return @__ctrl;
         }
@@ -2891,6 +2893,7 @@ namespace ASP {
             @__ctrl.ID = "GenerateNewSelfDestructKeyButton";
             @__ctrl.CssClass = "stLink2";
             @__ctrl.CausesValidation = false;
+            @__ctrl.Click += new System.EventHandler(this.GenerateNewSelfDestructKeyButton_Click);
             System.Web.UI.LiteralControl __ctrl1;
             System.Web.UI.IParserAccessor p__ctrl = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __ctrl1 = this.__BuildControl__control1191();
@@ -2955,7 +2958,11 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>System Settings</title>\r\n</head>\r\n<body>\r\n    ");
+            @__ctrl = new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>System Settings</title>\r\n" +
+                    "    <script type=\"text/javascript\">\r\n" +
+                    "        function DownloadSelfDestructInstructions() { window.open(\'/downloads/SelfDestructInstallGuide.pdf\'); }\r\n" +
+                    "        function DownloadSelfDestructInstaller() { window.open(\'/downloads/SelfDestructInstaller.zip\'); }\r\n" +
+                    "    </script>\r\n</head>\r\n<body>\r\n    ");
             this.__PageInspector_SetTraceData(new object[] { @__ctrl, null, 0, 0, true });
             return @__ctrl;
         }

@@ -2,14 +2,14 @@
             <asp:TextBox ID="SyslogServer" runat="server" />
             <asp:TextBox ID="SyslogServerPort" runat="server" />
             <asp:TextBox ID="SyslogDateFormat" runat="server" />
-            <asp:ImageButton ID="SyslogFormatButton" runat="server" />
+            <asp:ImageButton ID="SyslogFormatButton" runat="server" OnClick="SyslogFormatButton_Click" />
             <asp:Label ID="SysLogDateExample" runat="server" />
             <asp:RadioButtonList ID="SyslogUDP" runat="server" />
             <asp:Image ID="Image17" runat="server" />
             <asp:TextBox ID="ProxyServer" runat="server" />
             <asp:TextBox ID="ProxyUserName" runat="server" />
             <asp:TextBox ID="ProxyPassword" runat="server" />
-            <asp:ImageButton ID="VisibilityButton" runat="server" />
+            <asp:ImageButton ID="VisibilityButton" runat="server" OnClick="VisibilityButton_Click" />
             <asp:TextBox ID="XForwardedAddresses" runat="server" />
       </telerik:RadPageView>
         <!-- End of Proxy Server Tab -->
@@ -93,7 +93,7 @@
                                     <asp:Label ID="Label8" runat="server" Text="Encryption Key: " /><span class="requiredField">*</span>
                                 </td>
                                 <td style="height: 35px; vertical-align: top;">
-                                    <asp:TextBox ID="SelfDestructEncryptionKey" runat="server" Width="460px" /> <asp:LinkButton ID="GenerateNewSelfDestructKeyButton" runat="server" CssClass="stLink2" CausesValidation="False">Generate New Key</asp:LinkButton>
+                                    <asp:TextBox ID="SelfDestructEncryptionKey" runat="server" Width="460px" /> <asp:LinkButton ID="GenerateNewSelfDestructKeyButton" runat="server" CssClass="stLink2" CausesValidation="False" OnClick="GenerateNewSelfDestructKeyButton_Click">Generate New Key</asp:LinkButton>
                                     <br />
                                     <strong>Warning:</strong> Changing this key will also require you to change the 'Web.config' file in the Self Destruct Message site's folder.<br />
                                     </td>

@@ -1,3 +1,6 @@
+using System;
+using System.Security.Cryptography;
+using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
@@ -94,4 +97,34 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
 
     // User Acceptance Policy tab
     protected RadPageView UserAcceptancePolicyPage;
+
+    protected void GenerateNewSelfDestructKeyButton_Click(object sender, EventArgs e)
+    {
+        byte[] key = new byte[32];
+        using (RandomNumberGenerator random = RandomNumberGenerator.Create())
+            random.GetBytes(key);
+        SelfDestructEncryptionKey.Text = Convert.ToBase64String(key);
+    }
+
+    protected void SyslogFormatButton_Click(object sender, ImageClickEventArgs e)
+    {
+        // An empty format is DateTime's default one.
+        SysLogDateExample.Text = DateTime.Now.ToString(SyslogDateFormat.Text);
+    }
+
+    protected void VisibilityButton_Click(object sender, ImageClickEventArgs e)
+    {
+        ProxyPassword.TextMode = ProxyPassword.TextMode == TextBoxMode.Password ? TextBoxMode.SingleLine : TextBoxMode.Password;
+    }
+
+    protected override void OnPreRender(EventArgs e)
+    {
+        base.OnPreRender(e);
+        // A password box does not render its text, so the hidden password goes back as the box's value
+        // and is not lost on the next postback.
+        if (ProxyPassword.TextMode == TextBoxMode.Password)
+            ProxyPassword.Attributes["value"] = ProxyPassword.Text;
+        else
+            ProxyPassword.Attributes.Remove("value");
+    }
 }
