@@ -4,6 +4,9 @@
 # Usage: ./start.sh [PORT]   (PORT defaults to 8080)
 set -eu
 port=${1:-8080}
+# Mono's FastCGI server listens on the first free port after PORT.
+fastcgi=$((port + 1))
+while (: <"/dev/tcp/127.0.0.1/$fastcgi") 2>/dev/null; do fastcgi=$((fastcgi + 1)); done
 site=$(cd "$(dirname "$0")/src" && pwd)
 run=$(mktemp -d)
 trap 'exit 0' INT TERM
@@ -25,12 +28,12 @@ http {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";
             fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
-            fastcgi_pass unix:$run/mono.sock;
+            fastcgi_pass 127.0.0.1:$fastcgi;
         }
     }
 }
 CONF
-fastcgi-mono-server4 /applications=/:"$site" /socket=unix:"$run/mono.sock" >"$run/mono.log" 2>&1 &
+fastcgi-mono-server4 /applications=/:"$site" /socket=tcp:127.0.0.1:$fastcgi >&2 &
 nginx -c "$run/nginx.conf" -p "$run" &
 echo "http://127.0.0.1:$port/Admin/SystemSettings/Default.aspx"
-wait
+wait -n
