@@ -2958,7 +2958,7 @@ namespace ASP {
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private System.Web.UI.LiteralControl __BuildControl__control1() {
             System.Web.UI.LiteralControl @__ctrl;
-            @__ctrl = new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <title>System Settings</title>\r\n" +
+            @__ctrl = new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<head>\r\n    <meta charset=\"utf-8\" />\r\n    <title>System Settings</title>\r\n" +
                     "    <script type=\"text/javascript\">\r\n" +
                     "        function DownloadSelfDestructInstructions() { window.open(\'/downloads/SelfDestructInstallGuide.pdf\'); }\r\n" +
                     "        function DownloadSelfDestructInstaller() { window.open(\'/downloads/SelfDestructInstaller.zip\'); }\r\n" +

@@ -48,6 +48,7 @@ public class PageTests(Site site)
         Assert.Equal(["True"], Values(page, "#SyncLinkedPasswordDeleteStatus input[checked]"));
         Assert.Equal("Yes", page.QuerySelector("label[for=SyncLinkedPasswordDeleteStatus_0]")!.TextContent);
         Assert.Equal(["1", "2", "3"], Values(page, "#CompareScreenPasswordFields input"));
+        Assert.Contains("On the ‘View & Compare History of Changes’ screen", page.GetElementById("PasswordOptionsPage")!.TextContent);
     }
 
     [Fact]

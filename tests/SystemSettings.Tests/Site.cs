@@ -14,7 +14,9 @@ public sealed class Site : IAsyncLifetime
 
     public string Url { get; private set; } = "";
 
-    public IBrowsingContext Browser { get; } = BrowsingContext.New(Configuration.Default.WithDefaultLoader());
+    // Reads pages as a browser set to English does: a page that declares no encoding is read as windows-1252.
+    public IBrowsingContext Browser { get; } =
+        BrowsingContext.New(Configuration.Default.WithDefaultLoader().WithCulture("en-US").WithLocaleBasedEncoding());
 
     public Task<IDocument> Open() => Browser.OpenAsync(Url);
 
