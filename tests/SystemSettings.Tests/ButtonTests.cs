@@ -1,4 +1,5 @@
 using System.Globalization;
+using System.Net;
 using System.Text.RegularExpressions;
 using AngleSharp.Dom;
 using AngleSharp.Html.Dom;
@@ -37,6 +38,11 @@ public class ButtonTests(Site site)
         page = await Click(page, "SyslogFormatButton");
         var shown = DateTime.Parse(page.GetElementById("SysLogDateExample")!.TextContent, CultureInfo.InvariantCulture);
         Assert.InRange(shown, DateTime.Now.AddMinutes(-5), DateTime.Now.AddMinutes(5));
+
+        Input(page, "SyslogDateFormat").Value = "yyyy 'at";
+        page = await Click(page, "SyslogFormatButton");
+        Assert.Equal((HttpStatusCode.OK, "yyyy 'at"), (page.StatusCode, Input(page, "SyslogDateFormat").Value));
+        Assert.NotEmpty(page.GetElementById("SysLogDateExample")!.TextContent);
     }
 
     [Fact]

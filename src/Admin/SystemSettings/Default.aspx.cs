@@ -108,8 +108,15 @@ public partial class admin_systemsettings_default : System.Web.UI.Page
 
     protected void SyslogFormatButton_Click(object sender, ImageClickEventArgs e)
     {
-        // An empty format is DateTime's default one.
-        SysLogDateExample.Text = DateTime.Now.ToString(SyslogDateFormat.Text);
+        // An empty format is DateTime's default one; one that DateTime can't use shows why instead.
+        try
+        {
+            SysLogDateExample.Text = DateTime.Now.ToString(SyslogDateFormat.Text);
+        }
+        catch (FormatException error)
+        {
+            SysLogDateExample.Text = error.Message;
+        }
     }
 
     protected void VisibilityButton_Click(object sender, ImageClickEventArgs e)
