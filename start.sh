@@ -24,6 +24,10 @@ http {
     server {
         listen 127.0.0.1:$port;
         root $site;
+        # The build's output is not part of the site, as in any ASP.NET host.
+        location ~ ^/(bin|obj)/ {
+            return 404;
+        }
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param PATH_INFO "";

@@ -63,6 +63,15 @@ public class PageTests(Site site)
     }
 
     [Fact]
+    public async Task BuildOutputIsNotServed()
+    {
+        using var http = new HttpClient();
+
+        foreach (var path in new[] { "/bin/SystemSettings.dll", "/obj/project.assets.json" })
+            Assert.Equal(HttpStatusCode.NotFound, (await http.GetAsync(new Uri(new Uri(site.Url), path))).StatusCode);
+    }
+
+    [Fact]
     public async Task UsageTrackingInsertsNoCodeByDefault()
     {
         var page = await site.Open();
