@@ -1,7 +1,4 @@
 namespace ASP {
-    using AngleSharp.Dom;
-    using AngleSharp.Html;
-    using AngleSharp.Html.Parser;
     using System.Web;
     using System.Web.Caching;
     using System.Web.DynamicData;
